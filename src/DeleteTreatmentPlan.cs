@@ -1,0 +1,12 @@
+using System.Data.Common;
+using System.Data.SqlClient;
+
+namespace BRARARIO.Common.SITask
+{
+    /// <summary>
+    /// Plan for DeleteTreatment tasks, found by PlanFactory through this class name.
+    /// </summary>
+    internal class DeleteTreatmentPlan : DefaultPlan
+    {
+    }
+}

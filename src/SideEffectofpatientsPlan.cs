@@ -1,0 +1,11 @@
+using System.Data.Common;
+using System.Data.SqlClient;
+
+namespace BRARARIO.Common.SITask
+{
+    /// <summary>
+    /// Plan for SideEffectofpatients tasks, found by PlanFactory through this class name.
+    /// </summary>
+    internal class SideEffectofpatientsPlan : DefaultPlan
+    { }
+}

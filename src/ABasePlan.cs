@@ -4,6 +4,7 @@ using System.Data;
 using System.Data.Common;
 using System.Linq;
 using log4net;
+using BRARARIO.Common.GDataSoapCore.Base;
 using BRARARIO.Common;
 using System.Data.SqlClient;
 

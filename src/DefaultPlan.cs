@@ -5,6 +5,7 @@ using System.Data.Common;
 using System.Data.SqlClient;
 using System.Linq;
 using log4net;
+using BRARARIO.Common.GDataSoapCore.Base;
 
 namespace BRARARIO.Common.SITask
 {

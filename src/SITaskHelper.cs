@@ -4,6 +4,7 @@ using System.Linq;
 using System.Data.Common;
 using System.Data;
 using log4net;
+using BRARARIO.Common.GDataSoapCore.Base;
 
 namespace BRARARIO.Common.SITask
 {

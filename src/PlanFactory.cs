@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Reflection;
 using log4net;
@@ -12,7 +13,7 @@ namespace BRARARIO.Common.SITask
     public static class PlanFactory
     {
         //对象容器 通过反射创建
-        private static readonly Dictionary<string, object> TaskAdapterCatch = new Dictionary<string, object>();
+        private static readonly ConcurrentDictionary<string, object> TaskAdapterCatch = new ConcurrentDictionary<string, object>();
 
         /// <summary>
         /// Takes the class name from the enum text before the first underscore. For example,
@@ -38,9 +39,9 @@ namespace BRARARIO.Common.SITask
                     }
 
                     iplan = adapter as IPlan;
-                    // Add throws if two threads insert the same key at once, and the catch then
-                    // returns null for that call.
-                    TaskAdapterCatch.Add(task, iplan);
+                    // Two threads may create the same plan at once; the later one replaces the
+                    // earlier, and each call returns the plan it made.
+                    TaskAdapterCatch[task] = iplan;
                 }
                 catch (Exception ex)
                 {

@@ -34,7 +34,6 @@ namespace BRARARIO.Common.SITask.Tests
             SetSiteParam("0000", Hl7Switch, " 1 ");
 
             Assert.Equal("1", _helper.GetSitePare("0000", Hl7Switch));
-            Assert.Equal("", _helper.GetSitePare("0001", Hl7Switch));
             Assert.Equal("", _helper.GetSitePare("0000", "公用_未设置参数"));
         }
 

@@ -52,10 +52,10 @@ namespace BRARARIO.Common.SITask
                         return false;
                     }
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    // The exception is swallowed, so only the task fields get logged and the
-                    // caller sees just false.
+                    // The exception is logged with the task fields; the caller sees just false.
+                    LogManager.LogError(ex);
                     SILogUtil.Error(string.Format("收到任务: 类型 {0}--ChartNo-{4} VisitNO {1} -- Other {2} -- 操作 {3} ", model.TaskType, model.VisitNo,
                         model.OtherNo1, model.OtherName, model.ChartNo));
                     return false;

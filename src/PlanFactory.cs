@@ -20,7 +20,7 @@ namespace BRARARIO.Common.SITask
         /// InpDrugGet_药品请领 becomes "InpDrugGetPlan", which is created in the BRARARIO.Common.SITask
         /// namespace. Returns null when no such class exists or it cannot be created.
         /// </summary>
-        internal static IPlan NewPaln(TaskType taskType)
+        internal static IPlan NewPlan(TaskType taskType)
         {
             var typeName = taskType.ToString();
             var arry = typeName.Split("_".ToCharArray());

@@ -43,7 +43,7 @@ namespace BRARARIO.Common.SITask
             {
                 try
                 {
-                    var plan = PlanFactory.NewPaln(model.TaskType);
+                    var plan = PlanFactory.NewPlan(model.TaskType);
                     if (null != plan)
                         plan.Execute(model);                        
                     else
@@ -97,7 +97,7 @@ namespace BRARARIO.Common.SITask
                 // inserts have already run.
                 foreach (var model in modeles)
                 {
-                    var plan = PlanFactory.NewPaln(model.TaskType);
+                    var plan = PlanFactory.NewPlan(model.TaskType);
 
                     if (null != plan)
                         plan.Execute(model, nonquery);

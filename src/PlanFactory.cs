@@ -13,7 +13,7 @@ namespace BRARARIO.Common.SITask
     public static class PlanFactory
     {
         //对象容器 通过反射创建
-        private static readonly ConcurrentDictionary<string, object> TaskAdapterCatch = new ConcurrentDictionary<string, object>();
+        private static readonly ConcurrentDictionary<string, object> TaskAdapterCache = new ConcurrentDictionary<string, object>();
 
         /// <summary>
         /// Takes the class name from the enum text before the first underscore. For example,
@@ -26,7 +26,7 @@ namespace BRARARIO.Common.SITask
             var arry = typeName.Split("_".ToCharArray());
             var task = string.Format("{0}Plan", arry[0]);
             IPlan iplan = null;
-            if (!TaskAdapterCatch.ContainsKey(task) || null == TaskAdapterCatch[task])
+            if (!TaskAdapterCache.ContainsKey(task) || null == TaskAdapterCache[task])
             {
                 try
                 {
@@ -41,7 +41,7 @@ namespace BRARARIO.Common.SITask
                     iplan = adapter as IPlan;
                     // Two threads may create the same plan at once; the later one replaces the
                     // earlier, and each call returns the plan it made.
-                    TaskAdapterCatch[task] = iplan;
+                    TaskAdapterCache[task] = iplan;
                 }
                 catch (Exception ex)
                 {
@@ -50,7 +50,7 @@ namespace BRARARIO.Common.SITask
             }
             else
             {
-                iplan = TaskAdapterCatch[task] as IPlan;
+                iplan = TaskAdapterCache[task] as IPlan;
             }
             return iplan;
         }
